@@ -20,11 +20,11 @@ namespace VBNET_Scroll_Texto
             // throw.
             if (string.IsNullOrEmpty(Texto))
                 return Texto;
-            string Char2 = Texto.Remove(0, 1);
-            string Char1 = Conversions.ToString(Texto[0]);
+            string Resto = Texto.Remove(0, 1);
+            string Primeiro = Conversions.ToString(Texto[0]);
             // Rotates one character to the left, "ABCD" becomes "BCDA". Trailing spaces in the
             // text form the gap between repeats.
-            return Char2 + Char1;
+            return Resto + Primeiro;
         }
 
         private void Button1_Click(object sender, EventArgs e)
