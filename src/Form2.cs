@@ -14,7 +14,7 @@ namespace VBNET_Scroll_Texto
                 // Moves the last character to the front, so "ABCD" becomes "DABC". The length
                 // check matters because on empty text the length minus one is -1, and Mid rejects
                 // a negative length.
-                lblLetreiro1.Text = Microsoft.VisualBasic.Strings.Mid(lblLetreiro1.Text, Microsoft.VisualBasic.Strings.Len(lblLetreiro1.Text)) + Microsoft.VisualBasic.Strings.Mid(lblLetreiro1.Text, 1, checked(Microsoft.VisualBasic.Strings.Len(lblLetreiro1.Text) - 1));
+                lblLetreiro1.Text = Microsoft.VisualBasic.Strings.Mid(lblLetreiro1.Text, Microsoft.VisualBasic.Strings.Len(lblLetreiro1.Text)) + Microsoft.VisualBasic.Strings.Mid(lblLetreiro1.Text, 1, Microsoft.VisualBasic.Strings.Len(lblLetreiro1.Text) - 1);
             }
             // The colours are set again on every tick, so any colour set elsewhere lasts only
             // until the next tick.
